@@ -1,0 +1,21 @@
+using System.Runtime.Serialization;
+
+namespace IServer.Tab.EventArgs;
+
+/// <summary>
+/// Serializable notice that the tab with Id was renamed to Name.
+/// </summary>
+[DataContract]
+public class TabNameChangedEventArgs : System.EventArgs
+{
+    [DataMember]
+    public int Id { get; }
+    [DataMember]
+    public string Name { get; }
+
+    public TabNameChangedEventArgs( int id, string name )
+    {
+        this.Id = id;
+        this.Name = name;
+    }
+}
