@@ -1,0 +1,8 @@
+// Stand-in for an outside assembly that the library references and this repository does not hold:
+// only the type names that the library uses, with no members, so that it builds (see README.md).
+
+namespace ZennoLab.CommunicationInterfaces;
+
+public interface IBaseService { }
+
+public interface IBaseServiceUIConfigurator { }
