@@ -6,8 +6,9 @@ namespace IServer.EventArgs.Tab.Debug;
 
 /// <summary>
 /// Element snapshot from a tab with screenshots and finder strings. Properties always starts empty,
-/// never null.
+/// never null. KnownType lets a field typed as System.EventArgs carry the mouse snapshot too.
 /// </summary>
+[KnownType( typeof( TabGeckoMouseEventArgs ) )]
 [DataContract]
 public class TabGeckoEventArgs : System.EventArgs
 {
