@@ -3,6 +3,8 @@ using IServer.Browser;
 using IServer.ElementsTree;
 using Xunit;
 
+using IServer.Example;
+
 namespace IServer.Tests;
 
 public class ElementNodeTests

@@ -10,6 +10,8 @@ using IServer.EventArgs.Tab.Debug;
 using IServer.Instance.EventArgs;
 using Xunit;
 
+using IServer.Example;
+
 namespace IServer.Tests;
 
 public class EventsServiceTests

@@ -2,7 +2,7 @@ using System.Collections.Generic;
 using System.Runtime.Remoting.Messaging;
 using System.Runtime.Remoting.Proxies;
 
-namespace IServer.Tests;
+namespace IServer.Example;
 
 /// <summary>
 /// Makes an object of interface T that answers each property read from the given values, and null
