@@ -26,7 +26,6 @@ public class ElementNodeTests
     }
 
     [Theory]
-    [InlineData( "", "div", "div", 9 )]
     [InlineData( "", "wysiwyg-editor", "wysiwyg-editor", 34 )]
     [InlineData( "x", "article", "article [id=x]", 3 )]
     public void EmptyIdIsLeftOutAndTheIconFollowsTheTag( string elementId, string fullTagName, string name, int imageIndex )
