@@ -74,7 +74,7 @@ public class EventsService : IEventsService
     /// <summary>
     /// Writes a value with its public fields and properties, and a list with its items.
     /// </summary>
-    public static string Describe( object value )
+    private static string Describe( object value )
     {
         if ( value == null ) return "null";
         var type = value.GetType();

@@ -1,9 +1,8 @@
 using System.Collections.Generic;
 using IServer.Browser;
 using IServer.ElementsTree;
-using Xunit;
-
 using IServer.Example;
+using Xunit;
 
 namespace IServer.Tests;
 

@@ -8,9 +8,8 @@ using IServer.Browser.EventArgs.IntelliSearch;
 using IServer.Browser.Services;
 using IServer.EventArgs.Tab.Debug;
 using IServer.Instance.EventArgs;
-using Xunit;
-
 using IServer.Example;
+using Xunit;
 
 namespace IServer.Tests;
 
