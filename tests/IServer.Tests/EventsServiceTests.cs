@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Runtime.Serialization;
@@ -8,6 +9,7 @@ using IServer.Browser.EventArgs.IntelliSearch;
 using IServer.Browser.Services;
 using IServer.EventArgs.Tab.Debug;
 using IServer.Instance.EventArgs;
+using IServer.Tab.EventArgs;
 using IServer.Example;
 using Xunit;
 
@@ -70,5 +72,17 @@ public class EventsServiceTests
         var back = RoundTrip( new ActiveTabChangeEventsArgs( "new", 2, "old", 1 ) { TabHandle = (nint) 77, Silent = true } );
 
         Assert.Equal( new object[] { "new", 2, "old", 1, (nint) 77, true }, new object[] { back.NewName, back.NewId, back.OldName, back.OldId, back.TabHandle, back.Silent } );
+    }
+
+    [Fact]
+    public void TabEventsKeepTheirConstructorValues()
+    {
+        var renamed = RoundTrip( new TabNameChangedEventArgs( 3, "news" ) );
+        var favicon = RoundTrip( new FaviconEventArgs( 5, new Bitmap( 2, 3 ) ) );
+        var click = RoundTrip( new TabBeforeClickEventArgs( 6, new Point( 7, 8 ), true, false ) );
+
+        Assert.Equal( new object[] { 3, "news" }, new object[] { renamed.Id, renamed.Name } );
+        Assert.Equal( new object[] { 5, new Size( 2, 3 ) }, new object[] { favicon.Id, favicon.Favicon.Size } );
+        Assert.Equal( new object[] { 6, new Point( 7, 8 ), true, false, 2000 }, new object[] { click.Id, click.ClickPoint, click.IsClick, click.IsTouch, click.ShowTime } );
     }
 }

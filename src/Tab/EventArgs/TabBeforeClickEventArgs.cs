@@ -11,15 +11,15 @@ namespace IServer.Tab.EventArgs;
 public class TabBeforeClickEventArgs : System.EventArgs
 {
     [DataMember]
-    public int Id { get; }
+    public int Id { get; private set; }
     [DataMember]
-    public Point ClickPoint { get; }
+    public Point ClickPoint { get; private set; }
     [DataMember]
     public int ShowTime { get; set; }
     [DataMember]
-    public bool IsClick { get; }
+    public bool IsClick { get; private set; }
     [DataMember]
-    public bool IsTouch { get; }
+    public bool IsTouch { get; private set; }
     [DataMember]
     public Point? ScreenPoint { get; set; }
 

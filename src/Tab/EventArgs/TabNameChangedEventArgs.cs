@@ -9,9 +9,9 @@ namespace IServer.Tab.EventArgs;
 public class TabNameChangedEventArgs : System.EventArgs
 {
     [DataMember]
-    public int Id { get; }
+    public int Id { get; private set; }
     [DataMember]
-    public string Name { get; }
+    public string Name { get; private set; }
 
     public TabNameChangedEventArgs( int id, string name )
     {
