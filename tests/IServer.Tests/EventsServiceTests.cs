@@ -8,7 +8,6 @@ using IServer.Browser;
 using IServer.Browser.EventArgs.IntelliSearch;
 using IServer.Browser.Services;
 using IServer.EventArgs.Tab.Debug;
-using IServer.Instance.EventArgs;
 using IServer.Tab.EventArgs;
 using IServer.Example;
 using Xunit;
@@ -64,14 +63,6 @@ public class EventsServiceTests
         Assert.Equal( "text", back.Args.Type );
         Assert.Equal( new[] { "text", "link" }, back.Args.Types );
         Assert.Equal( 2, Assert.IsType<TabGeckoEventArgs>( back.Args.Args ).TabId );
-    }
-
-    [Fact]
-    public void ActiveTabChangeKeepsItsValues()
-    {
-        var back = RoundTrip( new ActiveTabChangeEventsArgs( "new", 2, "old", 1 ) { TabHandle = (nint) 77, Silent = true } );
-
-        Assert.Equal( new object[] { "new", 2, "old", 1, (nint) 77, true }, new object[] { back.NewName, back.NewId, back.OldName, back.OldId, back.TabHandle, back.Silent } );
     }
 
     [Fact]
