@@ -117,12 +117,9 @@ public class ElementNode
                 if ( this.FullTagName.StartsWith( "wysiwyg" ) )
                 {
                     this.ImageIndex = 34;
-                    stringPropertiesBuilder.Append( this.FullTagName );
                 }
-                else
-                {
-                    stringPropertiesBuilder.Append( this.FullTagName );
-                }
+
+                stringPropertiesBuilder.Append( this.FullTagName );
 
                 // Only a non-empty id is appended, e.g. "input:text [id=login]".
                 if ( this.ElementId != "" )
